@@ -5,7 +5,6 @@ using System.Timers;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using BD600_Communicator_Full.Properties;
 using System.Runtime.CompilerServices;
 using System.Management;
 using Microsoft.Win32;

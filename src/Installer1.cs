@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.Diagnostics;
@@ -31,8 +32,9 @@ namespace BD600_Communicator_Full
                     break;
                 }
             }
-            // Only a responding process is killed, and only the first match.
-            if (prc != null && prc.Responding)
+            // Only a responding process is killed, and only the first match. Mono's
+            // Process.Responding is always false, so there a running process counts as responding.
+            if (prc != null && (prc.Responding || Type.GetType("Mono.Runtime") != null))
             {
                 prc.Kill();
             }
