@@ -14,4 +14,4 @@ standin=$!
 trap 'kill $standin 2> /dev/null' EXIT
 while [ ! -e COM1 ]; do sleep 0.1; done
 program=(env LD_PRELOAD="$repo/stubs/pty_shim.so" ./BD600_Communicator_Full BD600_Communicator_Full.exe)
-if [ -n "$DISPLAY" ]; then "${program[@]}"; else xvfb-run -a -s "-screen 0 1920x1080x24" "${program[@]}"; fi
+if [ -n "$DISPLAY" ]; then "${program[@]}"; else xvfb-run -a -s "-screen 0 2560x1440x24" "${program[@]}"; fi

@@ -398,7 +398,7 @@ namespace BD600_Communicator_Full
                 Stan = Napisy.BłędnyAdresPoczątkowy;
                 return false;
             }
-            else if ((pocz + liczbaRejestrów) >= AdresyParametrów.Count)
+            else if ((pocz + liczbaRejestrów) > AdresyParametrów.Count)
             {
                 Stan = Napisy.WykraczającaSekwencja1 + liczbaRejestrów.ToString() + Napisy.WykraczającaSekwencja2;
                 return false;
@@ -567,9 +567,9 @@ namespace BD600_Communicator_Full
                 try
                 {
                     // A comma is swapped for the invariant decimal point, so "12,5" and "12.5"
-                    // both parse. The cast truncates toward zero. For example, 1.239 × 100 gives
-                    // 123. It throws OverflowException outside −32768..32767.
-                    tablicaS = checked((short)((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
+                    // both parse. The product is rounded (2.3 × 100 is 229.99…). It throws
+                    // OverflowException outside −32768..32767.
+                    tablicaS = checked((short)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
 
                 }
                 catch (Exception ex)
@@ -602,7 +602,7 @@ namespace BD600_Communicator_Full
                 {
                     // Unsigned registers accept 0..65535 after scaling. A negative result
                     // overflows and gives the range message.
-                    tablicaU = checked((ushort)((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
+                    tablicaU = checked((ushort)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
                 }
                 catch (Exception ex)
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -39,11 +40,10 @@ namespace BD600_Communicator_Full.Testy
             try
             {
                 Assert.False(program.WaitForExit(3000));
-                Process.Start(new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe /u BD600_Communicator_Full.exe")
-                {
-                    UseShellExecute = false,
-                    WorkingDirectory = katalog,
-                }).WaitForExit();
+                var instalator = new Installer1();
+                var stan = new Hashtable();
+                instalator.Install(stan);
+                instalator.Uninstall(stan);
                 Assert.True(program.WaitForExit(10000));
             }
             finally

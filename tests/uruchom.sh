@@ -7,5 +7,5 @@ gcc -shared -fPIC -o stubs/pty_shim.so stubs/pty_shim.c -ldl
 dotnet build tests/BD600_Communicator_Full.Tests.csproj -nologo -v q
 pakiety=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 cd tests/bin/Debug/net48
-xvfb-run -a -s "-screen 0 1920x1080x24" env LD_PRELOAD="$OLDPWD/stubs/pty_shim.so" \
+xvfb-run -a -s "-screen 0 2560x1440x24" env LD_PRELOAD="$OLDPWD/stubs/pty_shim.so" \
   mono "$pakiety/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" BD600_Communicator_Full.Tests.dll -noshadow "$@"
