@@ -99,7 +99,7 @@ namespace BD600_Communicator_Full
         }
 
         /// <summary>Funkcja OtwórzFalownik() wczytuje plik z danymi falownika i ustawia go w interfejsie</summary>
-        private void OtwórzFalownik()
+        private async void OtwórzFalownik()
         {
             //czy zapisać przed importowaniem falownika
             bool ZapisProceed = true;
@@ -121,7 +121,7 @@ namespace BD600_Communicator_Full
                 //Jeżeli falownik jest utworzony, komunikacja ustanowiona i falownik nie był wyeksportowany
                 if (MessageBox.Show(Napisy.Powiadomienia.PytanieEksport, Napisy.Powiadomienia.PytanieEksportTytuł, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    Eksport();
+                    await Eksport();
 
                 }
             }
