@@ -36,6 +36,8 @@ namespace BD600_Communicator_Full
         private string NazwaPortu = ".";
         public string WybranyPort { get { return NazwaPortu; } set { NazwaPortu = value; } }
         public Falownik Falownik { get; set; }
+        public TekstyStanówFalowników TekstyStanów { get; }
+        public OpisyParametrów OpisyParametrów { get; }
         public bool PoprawnośćKońcowa
         {
             // Moves forward exactly one page and turns off Back and Next, so only the relabelled
@@ -57,6 +59,8 @@ namespace BD600_Communicator_Full
         public OknoImportu(TekstyStanówFalowników tekstyStanów, OpisyParametrów opisyParametrów, BD600_Communicator_Full.TekstyKreatoraImportu napisy)
         {
             InitializeComponent();
+            TekstyStanów = tekstyStanów;
+            OpisyParametrów = opisyParametrów;
             Text = napisy.OknoGłówne.TytułOkna;
             przyciskAnuluj.Text = napisy.OknoGłówne.PrzyciskAnuluj;
             przyciskCofnij.Text = napisy.OknoGłówne.PrzyciskCofnij;
