@@ -11,6 +11,6 @@ xvfb-run -a -s "-screen 0 2560x1440x24" env LD_PRELOAD="$OLDPWD/stubs/pty_shim.s
   mono "$pakiety/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" BD600_Communicator_Full.Tests.dll -noshadow "$@" \
   | tee /dev/stderr | sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' \
   | while read -r total errors failed skipped; do
-      echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+      printf "\n"; echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
     done
 exit "${PIPESTATUS[0]}"
