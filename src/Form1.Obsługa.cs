@@ -322,7 +322,7 @@ namespace BD600_Communicator_Full
 
         /// <summary>
         /// The same save and export questions as NowyFalownik. The export runs after the closing
-        /// is cancelled; the window is closed again when it is done.
+        /// is cancelled; the window is closed again when it and its wait window are done.
         /// </summary>
         private async void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -339,7 +339,15 @@ namespace BD600_Communicator_Full
                 if (MessageBox.Show(Napisy.Powiadomienia.PytanieEksport, Napisy.Powiadomienia.PytanieEksportTytuł, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     e.Cancel = true;
-                    await Eksport();
+                    Task eksport = Eksport();
+                    // Application.Run ends only on a closing issued from its own loop: wait until the
+                    // export and the modal loop of its wait window are over.
+                    Form oknoEksportu = null;
+                    while (!eksport.IsCompleted || oknoEksportu?.Modal == true)
+                    {
+                        oknoEksportu = oknoEksportu ?? Application.OpenForms.OfType<OknoOczekiwania>().FirstOrDefault();
+                        await Task.Delay(10);
+                    }
                     // Asked once: the window closes even when the export failed.
                     FalownikJestWyeksportowany = true;
                     Close();

@@ -459,8 +459,24 @@ namespace BD600_Communicator_Full.Testy
                         Form1 okno = Okno(okna, s.Port, true);
                         okna.Plik = plik;
                         okna.Pytanie = "Yes";
-                        okno.Close();
-                        Ui.Pompuj(() => okno.IsDisposed, 30000);
+                        // Run as Program.Main runs it: the closing must end Application.Run. When it has
+                        // not after 30 s, a new main form's closing ends the loop and the test fails.
+                        bool zaDługo = false;
+                        var kontekst = new ApplicationContext(okno);
+                        var stoper = new Timer { Interval = 30000 };
+                        stoper.Tick += (o, e) =>
+                        {
+                            zaDługo = true;
+                            stoper.Stop();
+                            kontekst.MainForm = new Form();
+                            kontekst.MainForm.Show();
+                            kontekst.MainForm.Close();
+                        };
+                        stoper.Start();
+                        okno.BeginInvoke(new Action(okno.Close));
+                        Application.Run(kontekst);
+                        stoper.Dispose();
+                        Assert.False(zaDługo, "Application.Run did not return after the closing");
                         Assert.Equal(Teksty.Powiadomienia.NieZapisanoFalownika, okna.Komunikaty[0]);
                         Assert.Contains(Teksty.Powiadomienia.PytanieEksport, okna.Komunikaty);
                         Assert.Equal(1, Ui.NowyFalownik(s.Port, 1).SprawdzeniePlikuEksportuXML(plik));
