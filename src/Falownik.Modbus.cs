@@ -390,7 +390,7 @@ namespace BD600_Communicator_Full
             }
 
             // The start address must appear exactly as written in AdresyParametrów. The run then
-            // follows the list order, not the numeric register addresses.
+            // follows the list order; a gap in the register addresses starts a new request.
             int pocz = AdresyParametrów.IndexOf(adresHex);
 
             if (pocz < 0) // zaznaczony parametr nie istnieje
@@ -413,9 +413,10 @@ namespace BD600_Communicator_Full
                 List<bool> znakPoz = new List<bool>();
                 List<int> ilośćPoz = new List<int>(); // ^ - pozycje odczytu
 
-                // This builds runs of neighbouring entries that share a sign. For example,
-                // unsigned, unsigned, signed, unsigned gives three requests of length 2, 1 and 1.
-                // Each request starts at the run's first address.
+                // This builds runs of neighbouring entries that share a sign and follow each other
+                // in the register addresses. For example, unsigned, unsigned, signed, unsigned
+                // gives three requests of length 2, 1 and 1, and F01E, F100 gives two. Each request
+                // starts at the run's first address.
                 for (int k = pocz; k < (pocz + liczbaRejestrów); k++) // od pierwszego parametru do ostatniego pobrać
                 {
                     adresPrzejrzany = AdresyParametrów[k]; // poszczególne adresy parametrów na liście
@@ -427,7 +428,8 @@ namespace BD600_Communicator_Full
                         znakPoz.Add(znakPrzejrzany);
                         ilośćPoz.Add(1); // ilość kolejnych takich liczb
                     }
-                    else if (znakPoz[znakPoz.Count - 1] == znakPrzejrzany) // jest kolejny taki sam znak (wiersz nieskończony)
+                    else if (znakPoz[znakPoz.Count - 1] == znakPrzejrzany // jest kolejny taki sam znak (wiersz nieskończony)
+                        && Convert.ToInt32(adresPrzejrzany, 16) == Convert.ToInt32(AdresyParametrów[k - 1], 16) + 1) // i kolejny adres
                         ilośćPoz[znakPoz.Count - 1]++;
                     else // nowy znak lub już koniec zliczania tablicy wartości tego samego znaku
                     {

@@ -717,6 +717,7 @@ namespace BD600_Communicator_Full {
             OknoOczekiwania modalne = new OknoOczekiwania(Napisy.Interfejs.TekstOczekiwania, Napisy.Interfejs.TytułOczekiwania);
             this.BeginInvoke(new Action(() => {
                 modalne.ShowDialog();
+                modalne.Dispose();
             }));
             // The Close call below runs on the UI thread after the load finishes, which ends the
             // ShowDialog started above.
@@ -735,6 +736,7 @@ namespace BD600_Communicator_Full {
             OknoOczekiwania modalne = new OknoOczekiwania(Napisy.Interfejs.TekstOczekiwania, Napisy.Interfejs.TytułOczekiwania);
             this.BeginInvoke(new Action(() => {
                 modalne.ShowDialog();
+                modalne.Dispose();
             }));
             await WyświetlenieGrupy();
             modalne.Close();

@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.Diagnostics;
@@ -21,22 +20,14 @@ namespace BD600_Communicator_Full
 
         public override void Uninstall(System.Collections.IDictionary savedState)
         {
-            Process prc = null;
-            // Finds the first running process whose name contains the tool's name, so the
-            // uninstall can proceed while it runs.
+            // Kills every running process whose name contains the tool's name, responding or
+            // hung, so the uninstall can remove its files.
             foreach (Process p in Process.GetProcesses())
             {
                 if (p.ProcessName.Contains("BD600_Communicator_Full"))
                 {
-                    prc = p;
-                    break;
+                    p.Kill();
                 }
-            }
-            // Only a responding process is killed, and only the first match. Mono's
-            // Process.Responding is always false, so there a running process counts as responding.
-            if (prc != null && (prc.Responding || Type.GetType("Mono.Runtime") != null))
-            {
-                prc.Kill();
             }
             base.Uninstall(savedState);
         }

@@ -29,6 +29,10 @@ namespace BD600_Communicator_Full.Testy
                 Falownik f = Ui.NowyFalownik(s.Port, 1);
                 Assert.True(f.Otwórz(), f.Stan);
                 List<double> wartości = Odczyt(f, 0);
+                // A run across two groups reads F01D, F01E and F100, not the missing F01F.
+                List<double> przebieg = null;
+                Assert.True(f.OdczytGrupyRejestrów(1, "F01D", 3, ref przebieg), f.Stan);
+                Assert.Equal(wartości.Skip(29).Concat(Odczyt(f, 1).Take(1)), przebieg);
                 f.Zamknij();
 
                 List<string> fabryczne = null;

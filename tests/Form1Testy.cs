@@ -281,6 +281,32 @@ namespace BD600_Communicator_Full.Testy
                     Assert.Null(Ui.Prywatne(okno, "falka"));
                 }
             });
+
+            // Online and not exported: the export answered Yes ends before the file dialog opens,
+            // so the file it wrote opens as an unchanged export.
+            string otwarty = Plik("otwarty");
+            using (StandIn s = StandIn.Start(1))
+                Ui.Uruchom(() =>
+                {
+                    using (Okna okna = new Okna())
+                    using (Form1 okno = Okno(okna, s.Port, true))
+                    {
+                        okna.Plik = otwarty;
+                        okna.Pytanie = "Yes";
+                        // A file dialog left open behind the export's windows is closed after 30 s.
+                        var stoper = new Timer { Interval = 30000 };
+                        stoper.Tick += (o, e) =>
+                        {
+                            stoper.Stop();
+                            Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList().ForEach(f => f.Close());
+                        };
+                        stoper.Start();
+                        Menu(okno, "ZaładujFalownikToolStripMenuItem_Click");
+                        Ui.Pompuj(() => okna.Komunikaty.Contains(Teksty.Stany.EksportNiezmieniony), 30000);
+                        stoper.Dispose();
+                        Assert.Contains(Teksty.Stany.EksportZakończony1 + otwarty, okna.Komunikaty[okna.Komunikaty.Count - 2]);
+                    }
+                });
         }
 
         [Fact]
