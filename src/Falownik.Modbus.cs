@@ -828,9 +828,9 @@ namespace BD600_Communicator_Full
             {
                 using (SqlConnection conn = new SqlConnection(baza))
                 {
-                    // The table name is passed as a parameter. The query returns an int 1 or 0,
-                    // which the cast to int expects.
-                    SqlCommand cmd = new SqlCommand("IF EXISTS(SELECT * FROM [baza].[sys].[tables] WHERE name=@tabelka) SELECT 1 ELSE SELECT 0", conn);
+                    // The table is looked up in the connection's own database, its name passed as
+                    // a parameter. The query returns an int 1 or 0, which the cast to int expects.
+                    SqlCommand cmd = new SqlCommand("IF EXISTS(SELECT * FROM [sys].[tables] WHERE name=@tabelka) SELECT 1 ELSE SELECT 0", conn);
                     cmd.Parameters.AddWithValue("@tabelka", nazwaTabeli);
 
                     conn.Open();
