@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using System.Management;
 using BD600defs;
 
@@ -404,28 +403,6 @@ namespace BD600_Communicator_Full
                 NagłówekBłąd = "An error has occured during the parameter import procedure. Check connection and try again.";
                 UwagaBłąd = "ATTENTION! Several of the inverter's parameters may have had their values changed! Before commissioning the device reset it to factory defaults!";
             }
-        }
-    }
-
-
-    /// <summary>
-    /// Entry point of the application that starts the main window.
-    /// </summary>
-    static class Program
-    {
-        /// <summary>
-        /// Główny punkt wejścia dla aplikacji.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            // Visual styles and the text rendering default must be set before any window is
-            // created. Otherwise the text rendering call throws.
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            // Runs the message loop until the main window closes, which is when the application
-            // ends.
-            Application.Run(new Form1());
         }
     }
 }
