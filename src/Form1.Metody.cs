@@ -102,21 +102,21 @@ namespace BD600_Communicator_Full
         private async void OtwórzFalownik()
         {
             //czy zapisać przed importowaniem falownika
-            bool ZapisProceed = true;
+            bool czyPytaćOEksport = true;
             if (!FalownikJestZapisany && JestFalownik)
             {
                 //Zapytanie czy zapisać utworzony falownik
                 if (MessageBox.Show(Napisy.Powiadomienia.NieZapisanoFalownika, Napisy.Powiadomienia.NieZapisanoFalownikaTytuł, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    ZapisProceed=ZapiszFalownik();
+                    czyPytaćOEksport=ZapiszFalownik();
                 }
                 else
                 {
-                    ZapisProceed = false;
+                    czyPytaćOEksport = false;
                 }
             }
 
-            if (falka != null && !FalownikJestWyeksportowany && JestKomunikacja && ZapisProceed)
+            if (falka != null && !FalownikJestWyeksportowany && JestKomunikacja && czyPytaćOEksport)
             {
                 //Jeżeli falownik jest utworzony, komunikacja ustanowiona i falownik nie był wyeksportowany
                 if (MessageBox.Show(Napisy.Powiadomienia.PytanieEksport, Napisy.Powiadomienia.PytanieEksportTytuł, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -136,7 +136,7 @@ namespace BD600_Communicator_Full
 
             // 0 means the export-file check has not run, 1 means the file passed, and 2 means it
             // failed. The catch block reads this value to decide whether to show a message box.
-            int error = 0; //zmienna kontrolująca rodzaj błędu 
+            int wynikSprawdzenia = 0; //zmienna kontrolująca rodzaj błędu 
 
             if (otwórzPlik.ShowDialog(this) == DialogResult.OK)
             {
@@ -198,16 +198,16 @@ namespace BD600_Communicator_Full
                         throw (new Exception(falka.Stan));
                     }
                     
-                    error = falka.SprawdzeniePlikuEksportuXML(scieżkaPliku);
+                    wynikSprawdzenia = falka.SprawdzeniePlikuEksportuXML(scieżkaPliku);
 
                     // Any value other than 2 falls through and marks the file as loaded.
-                    if (error==1)
+                    if (wynikSprawdzenia==1)
                     {
                         //Wszystko jest ok, plik jest właściwy i nie był zmodyfikowany
                         System.Windows.Forms.MessageBox.Show(falka.Stan, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 
                     }
-                    else if (error == 2)
+                    else if (wynikSprawdzenia == 2)
                     {
                         // Clears the path label and disables saving and editing before throwing.
                         // The catch block then resets the inverter.
@@ -245,7 +245,7 @@ namespace BD600_Communicator_Full
                     poleLogu.SelectionStart = poleLogu.Text.Length;
                     poleLogu.ScrollToCaret();
                     //wyświetla komunikat tylko wtedy, gdy sprawdzenie pliku eksportu zwróciło błąd
-                    if (error == 2)
+                    if (wynikSprawdzenia == 2)
                     {
                         System.Windows.Forms.MessageBox.Show(Napisy.PoleLogu.BłądImportuPliku + scieżkaPliku+"\n"+ex.Message, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     }
@@ -528,72 +528,70 @@ namespace BD600_Communicator_Full
         /// <summary>Metoda JęzykInterfejsu ustawia odpowiednie teksty na elementach interfejsu.</summary>
         private void JęzykInterfejsu()
         {
-            TekstyInterfejsu Tixt = this.Napisy.Interfejs;
+            TekstyInterfejsu teksty = this.Napisy.Interfejs;
             //Ustawienie tekstów dla poszczególnych opcji menu głównego.
-            falownikToolStripMenuItem.Text = Tixt.EtykietaFalownik;
-            nowyToolStripMenuItem.Text = Tixt.Nowy;
-            otwórzToolStripMenuItem.Text = Tixt.Otwórz;
-            zapiszToolStripMenuItem.Text = Tixt.Zapisz;
-            zapiszJakoToolStripMenuItem.Text = Tixt.ZapiszJako;
+            falownikToolStripMenuItem.Text = teksty.EtykietaFalownik;
+            nowyToolStripMenuItem.Text = teksty.Nowy;
+            otwórzToolStripMenuItem.Text = teksty.Otwórz;
+            zapiszToolStripMenuItem.Text = teksty.Zapisz;
+            zapiszJakoToolStripMenuItem.Text = teksty.ZapiszJako;
 
-            komunikacjaMenuItem.Text = Tixt.Komunikacja;
-            komunikacjaONItem.Text = Tixt.Online;
-            komunikacjaOFFItem.Text = Tixt.Offline;
+            komunikacjaMenuItem.Text = teksty.Komunikacja;
+            komunikacjaONItem.Text = teksty.Online;
+            komunikacjaOFFItem.Text = teksty.Offline;
 
-            portMenuItem.Text = Tixt.PortSzeregowy;
-            edycjaMenuItem.Text = Tixt.EdycjaFalownika;
+            portMenuItem.Text = teksty.PortSzeregowy;
+            edycjaMenuItem.Text = teksty.EdycjaFalownika;
 
-            etykietaOpisu.Text = Tixt.EtykietaOpisu;
+            etykietaOpisu.Text = teksty.EtykietaOpisu;
 
-            labelLiczbaFaz.Text = Tixt.LiczbaFaz;
-            labelNapięcieZasilania.Text = Tixt.NapięcieZasilania;
-            labelMoc.Text = Tixt.MocFalownika;
-            grupaOdczytGrupowy.Text = Tixt.OdczytGrupowy;
-            labelPort.Text = Tixt.PortCOM;
-            labelGrupa.Text = Tixt.GrupaParametrów;
-            labelAdres.Text = Tixt.Adres;
-            labelBaud.Text = Tixt.Baud;
-            labelBityDanych.Text = Tixt.BityDanych;
-            labelParity.Text = Tixt.BityParzystości;
-            labelBityStop.Text = Tixt.BityStop;
-            guzikOdśwież.Text = Tixt.PrzyciskOdśwież;
-            eksportFabr.Text = Tixt.PrzyciskEksport;
+            labelLiczbaFaz.Text = teksty.LiczbaFaz;
+            labelNapięcieZasilania.Text = teksty.NapięcieZasilania;
+            labelMoc.Text = teksty.MocFalownika;
+            grupaOdczytGrupowy.Text = teksty.OdczytGrupowy;
+            labelPort.Text = teksty.PortCOM;
+            labelGrupa.Text = teksty.GrupaParametrów;
+            labelAdres.Text = teksty.Adres;
+            labelBaud.Text = teksty.Baud;
+            labelBityDanych.Text = teksty.BityDanych;
+            labelParity.Text = teksty.BityParzystości;
+            labelBityStop.Text = teksty.BityStop;
+            guzikOdśwież.Text = teksty.PrzyciskOdśwież;
+            eksportFabr.Text = teksty.PrzyciskEksport;
 
-            grupaParametrów.Text = Tixt.Parametry;
-            par1.Text = Tixt.Parametry0_14;
-            par2.Text = Tixt.Parametry15_29;
-            par3.Text = Tixt.Parametry30_44;
-            par4.Text = Tixt.Parametry45_59;
-            par5.Text = Tixt.Parametry60_74;
-            aktualne1.Text = Tixt.Aktualne;
-            aktualne2.Text = Tixt.Aktualne;
-            aktualne3.Text = Tixt.Aktualne;
-            aktualne4.Text = Tixt.Aktualne;
-            aktualne5.Text = Tixt.Aktualne;
-            zapisane1.Text = Tixt.Zapisane;
-            zapisane2.Text = Tixt.Zapisane;
-            zapisane3.Text = Tixt.Zapisane;
-            zapisane4.Text = Tixt.Zapisane;
-            zapisane5.Text = Tixt.Zapisane;
-            fabryczne1.Text = Tixt.Fabryczne;
-            fabryczne2.Text = Tixt.Fabryczne;
-            fabryczne3.Text = Tixt.Fabryczne;
-            fabryczne4.Text = Tixt.Fabryczne;
-            fabryczne5.Text = Tixt.Fabryczne;
+            grupaParametrów.Text = teksty.Parametry;
+            par1.Text = teksty.Parametry0_14;
+            par2.Text = teksty.Parametry15_29;
+            par3.Text = teksty.Parametry30_44;
+            par4.Text = teksty.Parametry45_59;
+            par5.Text = teksty.Parametry60_74;
+            aktualne1.Text = teksty.Aktualne;
+            aktualne2.Text = teksty.Aktualne;
+            aktualne3.Text = teksty.Aktualne;
+            aktualne4.Text = teksty.Aktualne;
+            aktualne5.Text = teksty.Aktualne;
+            zapisane1.Text = teksty.Zapisane;
+            zapisane2.Text = teksty.Zapisane;
+            zapisane3.Text = teksty.Zapisane;
+            zapisane4.Text = teksty.Zapisane;
+            zapisane5.Text = teksty.Zapisane;
+            fabryczne1.Text = teksty.Fabryczne;
+            fabryczne2.Text = teksty.Fabryczne;
+            fabryczne3.Text = teksty.Fabryczne;
+            fabryczne4.Text = teksty.Fabryczne;
+            fabryczne5.Text = teksty.Fabryczne;
             //Przypisuje wartość na klawiszu zmiany parametrów
-            string guzik;
             // The buttons guzik0 through guzik74 cover 75 parameters, 15 per group label above. A
             // missing control with one of those names, or one that is not a Button, throws here.
             for (int i = 0; i <= 74; i++)
             {
-                guzik = "guzik" + i.ToString();
-                (Controls.Find(guzik, true).FirstOrDefault() as Button).Text = Tixt.PrzyciskZmiany;
+                (Controls.Find("guzik" + i.ToString(), true).FirstOrDefault() as Button).Text = teksty.PrzyciskZmiany;
             }
-            HelpMenuItem.Text = Tixt.Pomoc;
-            instrukcjaToolStripMenuItem.Text = Tixt.Instrukcja;
-            oProgramieToolStripMenuItem.Text = Tixt.About;
-            podstawowaKonfiguracjaToolStripMenuItem.Text = Tixt.SzybkieProgramowanie;
-            importMenuItem.Text = Tixt.ImportKonfiguracji;
+            HelpMenuItem.Text = teksty.Pomoc;
+            instrukcjaToolStripMenuItem.Text = teksty.Instrukcja;
+            oProgramieToolStripMenuItem.Text = teksty.About;
+            podstawowaKonfiguracjaToolStripMenuItem.Text = teksty.SzybkieProgramowanie;
+            importMenuItem.Text = teksty.ImportKonfiguracji;
         }
         
     }

@@ -61,9 +61,6 @@ namespace BD600_Communicator_Full {
             tooltipŚcieżki.InitialDelay = 250;
             tooltipŚcieżki.ShowAlways = true;
 
-            // The initial empty string is only there so the variable is declared. Each loop step
-            // overwrites it before use.
-            string nazwa_i_id = ""; // trzeba stworzyć zmienną, bo kompilator się czepia, gdy uproszczę do jednego długiego wiersza
             // Uzyskanie referencji do obiektu GUI po jego nazwie będącej zmienną (nie Define.Name IntelliSense'a).
             // w pętli, żeby ukryć wszystkie kotrolki
             for (int i=0; i<75; i++) {
@@ -72,14 +69,10 @@ namespace BD600_Communicator_Full {
                 // controls inside the panels are found. A missing name or a different control type
                 // gives null from FirstOrDefault/as, and the constructor then throws. The fabr
                 // labels are not hidden here.
-                nazwa_i_id = "etykieta" + i.ToString();
-                (Controls.Find(nazwa_i_id, true).FirstOrDefault() as Label).Visible = false;
-                nazwa_i_id = "eksp" + i.ToString();
-                (Controls.Find(nazwa_i_id, true).FirstOrDefault() as Label).Visible = false;
-                nazwa_i_id = "wartość" + i.ToString();
-                (Controls.Find(nazwa_i_id, true).FirstOrDefault() as Label).Visible = false;
-                nazwa_i_id = "guzik" + i.ToString();
-                (Controls.Find(nazwa_i_id, true).FirstOrDefault() as Button).Visible = false;
+                (Controls.Find("etykieta" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("eksp" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("wartość" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("guzik" + i.ToString(), true).FirstOrDefault() as Button).Visible = false;
             }
             // These controls start disabled or hidden, and nothing in this constructor enables
             // them again.
@@ -98,21 +91,21 @@ namespace BD600_Communicator_Full {
                 // WMI connects to root\CIMV2 on the local machine, named through
                 // Environment.MachineName, with impersonation and privileges enabled. Any failure
                 // from here to the end of the enumeration lands in the catch below.
-                ConnectionOptions monitoring_portów = new ConnectionOptions();
-                monitoring_portów.Impersonation = ImpersonationLevel.Impersonate;
-                monitoring_portów.Authentication = AuthenticationLevel.Default;
-                monitoring_portów.EnablePrivileges = true;
-                ManagementScope monitoring_szczegółowy = new ManagementScope
+                ConnectionOptions opcjePołączenia = new ConnectionOptions();
+                opcjePołączenia.Impersonation = ImpersonationLevel.Impersonate;
+                opcjePołączenia.Authentication = AuthenticationLevel.Default;
+                opcjePołączenia.EnablePrivileges = true;
+                ManagementScope zakresWMI = new ManagementScope
                 {
                     Path = new ManagementPath(@"\\" + Environment.MachineName + @"\root\CIMV2"),
-                    Options = monitoring_portów
+                    Options = opcjePołączenia
                 };
-                monitoring_szczegółowy.Connect();
+                zakresWMI.Connect();
 
                 // Win32_PnPEntity lists all Plug and Play devices. Serial ports are picked out
                 // below by the "(COM" text in their caption, not by device class.
                 ObjectQuery zapytaniePorty = new ObjectQuery("SELECT * FROM Win32_PnPEntity");
-                ManagementObjectSearcher pobieraczInformacjiPorty = new ManagementObjectSearcher(monitoring_szczegółowy, zapytaniePorty);
+                ManagementObjectSearcher pobieraczInformacjiPorty = new ManagementObjectSearcher(zakresWMI, zapytaniePorty);
                 using (pobieraczInformacjiPorty) {
                     string nazwaPortu = null;
                     foreach (ManagementObject zarządzanyPort in pobieraczInformacjiPorty.Get()) {

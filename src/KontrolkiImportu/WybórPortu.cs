@@ -28,19 +28,19 @@ namespace BD600_Communicator_Full.KontrolkiImportu
             // "(COM".
             try
             {
-                ConnectionOptions monitoring_portów = new ConnectionOptions();
-                monitoring_portów.Impersonation = ImpersonationLevel.Impersonate;
-                monitoring_portów.Authentication = AuthenticationLevel.Default;
-                monitoring_portów.EnablePrivileges = true;
-                ManagementScope monitoring_szczegółowy = new ManagementScope
+                ConnectionOptions opcjePołączenia = new ConnectionOptions();
+                opcjePołączenia.Impersonation = ImpersonationLevel.Impersonate;
+                opcjePołączenia.Authentication = AuthenticationLevel.Default;
+                opcjePołączenia.EnablePrivileges = true;
+                ManagementScope zakresWMI = new ManagementScope
                 {
                     Path = new ManagementPath(@"\\" + Environment.MachineName + @"\root\CIMV2"),
-                    Options = monitoring_portów
+                    Options = opcjePołączenia
                 };
-                monitoring_szczegółowy.Connect();
+                zakresWMI.Connect();
 
                 ObjectQuery zapytaniePorty = new ObjectQuery("SELECT * FROM Win32_PnPEntity");
-                ManagementObjectSearcher pobieraczInformacjiPorty = new ManagementObjectSearcher(monitoring_szczegółowy, zapytaniePorty);
+                ManagementObjectSearcher pobieraczInformacjiPorty = new ManagementObjectSearcher(zakresWMI, zapytaniePorty);
                 using (pobieraczInformacjiPorty)
                 {
                     string nazwaPortu = null;
