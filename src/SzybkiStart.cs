@@ -174,7 +174,7 @@ namespace BD600_Communicator_Full
             // also sent as the first parameter in the list.
             ProgramowanyFalownik.RozdzielczośćCzęstotliwości = (UInt32)Częstotliwości.RozdzielczośćCzęstotliwości;
 
-            var paramList = UtworzenieListyTransmisji();
+            var listaTransmisji = UtworzenieListyTransmisji();
             Boolean poprawność = false;
 
             if (ProgramowanyFalownik.Otwórz())
@@ -192,7 +192,7 @@ namespace BD600_Communicator_Full
                 {
                     // The writes run off the UI thread, so the wait window keeps processing
                     // messages while they run.
-                    poprawność=SzybkieProgramowanie(paramList);                    
+                    poprawność=SzybkieProgramowanie(listaTransmisji);                    
                 });
                 // Closing the window ends its ShowDialog. The connection is closed only after the
                 // writes have all finished or one has failed.
@@ -223,21 +223,21 @@ namespace BD600_Communicator_Full
         /// </summary>
         private Boolean SzybkieProgramowanie(List<Transmisja> listaTransmisji)
         {
-            Boolean flaga = false;
+            Boolean poprawność = false;
 
             for(Int32 i = 0; i < listaTransmisji.Count; i++)
             {
                 Transmisja transmisja = listaTransmisji[i];
-                flaga = ProgramowanyFalownik.ZapisParametru(transmisja.NumerGrupy, transmisja.NumerParametru, transmisja.WpisywanaWartość);
+                poprawność = ProgramowanyFalownik.ZapisParametru(transmisja.NumerGrupy, transmisja.NumerParametru, transmisja.WpisywanaWartość);
 
-                if(flaga == false)
+                if(poprawność == false)
                 {
                     MessageBox.Show("F" + transmisja.NumerGrupy.ToString() + ":" + transmisja.NumerParametru.ToString() + "\n" + transmisja.WpisywanaWartość + "\n" + ProgramowanyFalownik.Stan);
                     break;
                 }
             }
             
-            return flaga;
+            return poprawność;
         }
 
         /// <summary>
@@ -247,41 +247,26 @@ namespace BD600_Communicator_Full
         /// </summary>
         private List<Transmisja> UtworzenieListyTransmisji()
         {
-            List<Transmisja> parameterList = new List<Transmisja>();
-
-            double PowerKW = ParametrySilnika.Moc;
-            Int32 StatorUrms = ParametrySilnika.Napięcie;
-            double StatorI = ParametrySilnika.Prąd;
-            double StatorF = ParametrySilnika.Częstotliwość;
-            Int32 MotorRpm = ParametrySilnika.WirnikRotacja;
-            Int32 Tryb = RodzajPracy.WybranyTryb;
-            Int32 SrStart = ŹródłoStartu.WybranyStart;
-            Int32 SrCzęstotliwości = ŹródłoCzęstotliwości.WybraneŹródło;
-            double RampaS = Rampy.RampaStart;
-            double RampaZ = Rampy.RampaStop;
-            double Fmax = Częstotliwości.CzęstotliwośćMaksymalna;
-            double Uppr = Częstotliwości.MinimalnaCzęstotliwośćPracy;
-            double Vmax = Częstotliwości.MaksymalnaCzęstotliwośćPracy;
-            double Res = Częstotliwości.RozdzielczośćCzęstotliwości;   
+            List<Transmisja> listaTransmisji = new List<Transmisja>();
 
             // double.ToString() uses the current culture, so the decimal separator in the written
             // text follows the user's regional settings. Integer values have no separator.
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 11, WpisywanaWartość = Res.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 1, WpisywanaWartość = PowerKW.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 4, WpisywanaWartość = StatorUrms.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 5, WpisywanaWartość = StatorI.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 2, WpisywanaWartość = StatorF.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 3, WpisywanaWartość = MotorRpm.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 0, WpisywanaWartość = Tryb.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 1, WpisywanaWartość = SrStart.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 6, WpisywanaWartość = SrCzęstotliwości.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 12, WpisywanaWartość = RampaS.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 13, WpisywanaWartość = RampaZ.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 3, WpisywanaWartość = Fmax.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 4, WpisywanaWartość = Vmax.ToString() });
-            parameterList.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 5, WpisywanaWartość = Uppr.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 11, WpisywanaWartość = Częstotliwości.RozdzielczośćCzęstotliwości.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 1, WpisywanaWartość = ParametrySilnika.Moc.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 4, WpisywanaWartość = ParametrySilnika.Napięcie.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 5, WpisywanaWartość = ParametrySilnika.Prąd.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 2, WpisywanaWartość = ParametrySilnika.Częstotliwość.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 2, NumerParametru = 3, WpisywanaWartość = ParametrySilnika.WirnikRotacja.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 0, WpisywanaWartość = RodzajPracy.WybranyTryb.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 1, WpisywanaWartość = ŹródłoStartu.WybranyStart.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 6, WpisywanaWartość = ŹródłoCzęstotliwości.WybraneŹródło.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 12, WpisywanaWartość = Rampy.RampaStart.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 13, WpisywanaWartość = Rampy.RampaStop.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 3, WpisywanaWartość = Częstotliwości.CzęstotliwośćMaksymalna.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 4, WpisywanaWartość = Częstotliwości.MaksymalnaCzęstotliwośćPracy.ToString() });
+            listaTransmisji.Add(new Transmisja { NumerGrupy = 0, NumerParametru = 5, WpisywanaWartość = Częstotliwości.MinimalnaCzęstotliwośćPracy.ToString() });
 
-            return parameterList;
+            return listaTransmisji;
         }
 
         private void przyciskAnuluj_Click(object sender, EventArgs e)
