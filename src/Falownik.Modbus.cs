@@ -31,7 +31,7 @@ namespace BD600_Communicator_Full
             // The table offset is the running total of the counts of all lower groups (0+31=31,
             // 31+16=47, … 457+8=465). The same table is repeated in ZwróćNazwyGrupyParametrów, so
             // a change to one group must be made in both switches.
-            int wskaźnikGrupyTablic = 0, liczbaParametrówWGrupie = 0; // zmienne pomocnicze
+            int przesunięcie = 0, liczbaParametrówWGrupie = 0; // zmienne pomocnicze
 
             // For every group the request lengths add up to the group's count (group 0:
             // 12+12+7=31; group 8: 5×12+5=65). Values are divided by MnożnikiParametrów[offset+k],
@@ -43,13 +43,13 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("F000", 12));
                     paczka.Add(new Modbus.Zapytanie("F00C", 12));
                     paczka.Add(new Modbus.Zapytanie("F018", 7));
-                    wskaźnikGrupyTablic = 0;
+                    przesunięcie = 0;
                     liczbaParametrówWGrupie = 1 + 1 + 1 + 28;
                     break;
                 case 1:
                     paczka.Add(new Modbus.Zapytanie("F100", 12));
                     paczka.Add(new Modbus.Zapytanie("F10C", 4));
-                    wskaźnikGrupyTablic = 31;
+                    przesunięcie = 31;
                     liczbaParametrówWGrupie = 4 + 12;
                     break;
                 case 2:
@@ -57,7 +57,7 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("F20C", 12));
                     paczka.Add(new Modbus.Zapytanie("F218", 12));
                     paczka.Add(new Modbus.Zapytanie("F224", 2));
-                    wskaźnikGrupyTablic = 47;
+                    przesunięcie = 47;
                     liczbaParametrówWGrupie = 38;
                     break;
                 case 3:
@@ -67,13 +67,13 @@ namespace BD600_Communicator_Full
                     // requests because they are read by Funkcja3S and Funkcja3U.
                     paczka.Add(new Modbus.Zapytanie("F318", 3, true));
                     paczka.Add(new Modbus.Zapytanie("F31B", 5));
-                    wskaźnikGrupyTablic = 85;
+                    przesunięcie = 85;
                     liczbaParametrówWGrupie = 32;
                     break;
                 case 4:
                     paczka.Add(new Modbus.Zapytanie("F400", 12));
                     paczka.Add(new Modbus.Zapytanie("F40C", 4));
-                    wskaźnikGrupyTablic = 117;
+                    przesunięcie = 117;
                     liczbaParametrówWGrupie = 16;
                     break;
                 case 5:
@@ -84,14 +84,14 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("F52B", 12, true));
                     paczka.Add(new Modbus.Zapytanie("F537", 12, true));
                     paczka.Add(new Modbus.Zapytanie("F543", 3, true));
-                    wskaźnikGrupyTablic = 133;
+                    przesunięcie = 133;
                     liczbaParametrówWGrupie = 70;
                     break;
                 case 6:
                     paczka.Add(new Modbus.Zapytanie("F600", 12));
                     paczka.Add(new Modbus.Zapytanie("F60C", 7, true));
                     paczka.Add(new Modbus.Zapytanie("F613", 4));
-                    wskaźnikGrupyTablic = 203;
+                    przesunięcie = 203;
                     liczbaParametrówWGrupie = 23;
                     break;
                 case 7:
@@ -99,7 +99,7 @@ namespace BD600_Communicator_Full
                     // moves list index k to parameter number k.
                     paczka.Add(new Modbus.Zapytanie("F701", 12));
                     paczka.Add(new Modbus.Zapytanie("F70D", 2));
-                    wskaźnikGrupyTablic = 226;
+                    przesunięcie = 226;
                     liczbaParametrówWGrupie = 14;
                     break;
                 case 8:
@@ -109,7 +109,7 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("F824", 12));
                     paczka.Add(new Modbus.Zapytanie("F830", 12));
                     paczka.Add(new Modbus.Zapytanie("F83C", 5));
-                    wskaźnikGrupyTablic = 240;
+                    przesunięcie = 240;
                     liczbaParametrówWGrupie = 1 + 64;
                     break;
                 case 9:
@@ -119,19 +119,19 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("F924", 12));
                     paczka.Add(new Modbus.Zapytanie("F930", 12));
                     paczka.Add(new Modbus.Zapytanie("F93C", 1));
-                    wskaźnikGrupyTablic = 305;
+                    przesunięcie = 305;
                     liczbaParametrówWGrupie = 61;
                     break;
                 case 10:
                     paczka.Add(new Modbus.Zapytanie("FA00", 12));
                     paczka.Add(new Modbus.Zapytanie("FA0C", 12));
                     paczka.Add(new Modbus.Zapytanie("FA18", 5));
-                    wskaźnikGrupyTablic = 366;
+                    przesunięcie = 366;
                     liczbaParametrówWGrupie = 29;
                     break;
                 case 11:
                     paczka.Add(new Modbus.Zapytanie("FB00", 10));
-                    wskaźnikGrupyTablic = 395;
+                    przesunięcie = 395;
                     liczbaParametrówWGrupie = 10;
                     break;
                 case 12:
@@ -140,12 +140,12 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("FC12", 12));
                     paczka.Add(new Modbus.Zapytanie("FC1E", 12));
                     paczka.Add(new Modbus.Zapytanie("FC2A", 10));
-                    wskaźnikGrupyTablic = 405;
+                    przesunięcie = 405;
                     liczbaParametrówWGrupie = 52;
                     break;
                 case 13:
                     paczka.Add(new Modbus.Zapytanie("FD00", 8));
-                    wskaźnikGrupyTablic = 457;
+                    przesunięcie = 457;
                     liczbaParametrówWGrupie = 8;
                     break;
                 case 15:
@@ -155,30 +155,30 @@ namespace BD600_Communicator_Full
                     paczka.Add(new Modbus.Zapytanie("A024", 12));
                     paczka.Add(new Modbus.Zapytanie("A030", 12));
                     paczka.Add(new Modbus.Zapytanie("A03C", 6));
-                    wskaźnikGrupyTablic = 465;
+                    przesunięcie = 465;
                     liczbaParametrówWGrupie = 66;
                     break;
             }
 
-            List<double> odczytS = new List<double>();
-            List<string> nazwyOdczytS = new List<string>();
-            List<bool> dostępnośćOdczytS = new List<bool>();
-            // These buffers start at length 12 and are resized to each request's length before
-            // every read. The number of values added is the request's length.
-            ushort[] odczytU = new UInt16[12];
-            short[] odczytS_HW = new Int16[12];
+            List<double> wartości = new List<double>();
+            List<string> nazwy = new List<string>();
+            List<bool> dostępności = new List<bool>();
+            // These buffers start at the longest request's length and are resized to each request's
+            // length before every read. The number of values added is the request's length.
+            ushort[] odczytU = new UInt16[MaxLiczbaRejestrówDoOdczytania()];
+            short[] odczytS = new Int16[MaxLiczbaRejestrówDoOdczytania()];
             for (int k = 0; k < paczka.Count; k++) // przesyłanie zapytań po kolei 
             {
                 if (paczka[k].Znak) // uchyb (ze znakiem)
                 {
                     // The buffer is resized before the call so the read fills exactly
                     // DługośćTablicy registers.
-                    Array.Resize(ref odczytS_HW, paczka[k].DługośćTablicy); // zmień długość tablicy odczytu
-                    if (Funkcja3S(AdresFalownika, paczka[k].Początek, ref odczytS_HW))
+                    Array.Resize(ref odczytS, paczka[k].DługośćTablicy); // zmień długość tablicy odczytu
+                    if (Funkcja3S(AdresFalownika, paczka[k].Początek, ref odczytS))
                     {
-                        for (int i = 0; i < odczytS_HW.Length; i++)
+                        for (int i = 0; i < odczytS.Length; i++)
                         {
-                            odczytS.Add(odczytS_HW[i]);
+                            wartości.Add(odczytS[i]);
                         }
                     }
                     else
@@ -191,7 +191,7 @@ namespace BD600_Communicator_Full
                     {
                         for (int i = 0; i < odczytU.Length; i++)
                         {
-                            odczytS.Add(odczytU[i]); // wrzuć odczyt do tablicy jako double
+                            wartości.Add(odczytU[i]); // wrzuć odczyt do tablicy jako double
                         }
                     }
                     else
@@ -203,34 +203,34 @@ namespace BD600_Communicator_Full
 
             // Raw register value divided by its multiplier. For example, 500 with multiplier 10
             // gives 50.0.
-            for (int k = 0; k < odczytS.Count; k++) // przelicz wartości
+            for (int k = 0; k < wartości.Count; k++) // przelicz wartości
             {
-                odczytS[k] = odczytS[k] / MnożnikiParametrów[wskaźnikGrupyTablic + k];
+                wartości[k] = wartości[k] / MnożnikiParametrów[przesunięcie + k];
             }
 
-            for (int k = wskaźnikGrupyTablic; k < (wskaźnikGrupyTablic + liczbaParametrówWGrupie); k++) // przefiltruj nazwy
+            for (int k = przesunięcie; k < (przesunięcie + liczbaParametrówWGrupie); k++) // przefiltruj nazwy
             {
-                nazwyOdczytS.Add(NazwyParametrów[k]);
+                nazwy.Add(NazwyParametrów[k]);
                 // Only the text "BRAK" marks a parameter as not writable. Any other value counts
                 // as writable.
                 if (DostępnośćParametrów[k] == "BRAK")
                 {
-                    dostępnośćOdczytS.Add(false);
+                    dostępności.Add(false);
                 }
                 else
                 {
-                    dostępnośćOdczytS.Add(true);
+                    dostępności.Add(true);
                 }
             }
 
-            nazwyParametrów = nazwyOdczytS;
-            dostępyParametrów = dostępnośćOdczytS;
+            nazwyParametrów = nazwy;
+            dostępyParametrów = dostępności;
 
             #region obsługa falowników różniących się rozdzielczością prędkości do X0.01Hz/X0.1Hz
 
-            // wartościParametrów and odczytS are now the same list object. The ×10 below therefore
+            // wartościParametrów and wartości are now the same list object. The ×10 below therefore
             // also changes the returned values.
-            wartościParametrów = odczytS;
+            wartościParametrów = wartości;
 
             // liczba 0.01Hz/0.1Hz
             //      0 - 0.01Hz
@@ -249,10 +249,10 @@ namespace BD600_Communicator_Full
             // "---" entry is added.
             if (RozdzielczośćCzęstotliwości == 1)
             {
-                for (int k = 0; k < odczytS.Count; k++)
+                for (int k = 0; k < wartości.Count; k++)
                 {
                     if (ParametryCzęstotliwościowe.Contains(Tuple.Create(numerGrupy, k)))
-                        odczytS[k] = odczytS[k]*10.0;
+                        wartości[k] = wartości[k]*10.0;
                 }
             }
             #endregion
@@ -448,21 +448,21 @@ namespace BD600_Communicator_Full
                 for (int k = 0; k < adresPoz.Count; k++) // utwórz zapytania
                     paczka.Add(new Modbus.Zapytanie(adresPoz[k], ilośćPoz[k], znakPoz[k]));
 
-                List<double> odczytS = new List<double>();
+                List<double> wartości = new List<double>();
 
-                ushort[] odczytU = new UInt16[12];
-                short[] odczytS_HW = new Int16[12];
+                ushort[] odczytU = new UInt16[MaxLiczbaRejestrówDoOdczytania()];
+                short[] odczytS = new Int16[MaxLiczbaRejestrówDoOdczytania()];
                 // Unlike the group read, there is no pause between these requests.
                 for (int k = 0; k < paczka.Count; k++) // przesyłanie zapytań po kolei 
                 {
                     if (paczka[k].Znak) // uchyb (ze znakiem)
                     {
-                        Array.Resize(ref odczytS_HW, paczka[k].DługośćTablicy); // zmień długość tablicy odczytu
-                        if (Funkcja3S(adres, paczka[k].Początek, ref odczytS_HW))
+                        Array.Resize(ref odczytS, paczka[k].DługośćTablicy); // zmień długość tablicy odczytu
+                        if (Funkcja3S(adres, paczka[k].Początek, ref odczytS))
                         {
-                            for (int i = 0; i < odczytS_HW.Length; i++)
+                            for (int i = 0; i < odczytS.Length; i++)
                             {
-                                odczytS.Add(odczytS_HW[i]);
+                                wartości.Add(odczytS[i]);
                             }
                         }
                         else
@@ -475,7 +475,7 @@ namespace BD600_Communicator_Full
                         {
                             for (int i = 0; i < odczytU.Length; i++)
                             {
-                                odczytS.Add(odczytU[i]); // wrzuć odczyt do tablicy jako double
+                                wartości.Add(odczytU[i]); // wrzuć odczyt do tablicy jako double
                             }
                         }
                         else
@@ -483,14 +483,14 @@ namespace BD600_Communicator_Full
                     }
                 }
 
-                for (int k = 0; k < odczytS.Count; k++)
+                for (int k = 0; k < wartości.Count; k++)
                 {
                     // The divisor index is pocz+k because values are added in list order starting
                     // at pocz.
-                    odczytS[k] = odczytS[k] / MnożnikiParametrów[pocz + k];// przelicz wartości
+                    wartości[k] = wartości[k] / MnożnikiParametrów[pocz + k];// przelicz wartości
                 }
 
-                wartościParametrów = odczytS;
+                wartościParametrów = wartości;
 
                 return true;
             }
@@ -508,8 +508,8 @@ namespace BD600_Communicator_Full
             int numerParametru,
             string wartośćParametru)
         {
-            ushort tablicaU = 0;
-            short tablicaS = 0;
+            ushort wartośćU = 0;
+            short wartośćS = 0;
             double mnożnik = 0;
             double mnożnik2 = 1.0; // drugi mnożnik dla falowników z rozdzielczością 0.1Hz
 
@@ -544,14 +544,14 @@ namespace BD600_Communicator_Full
 
             // The address must exist in the parameter list. Otherwise the multiplier and sign are
             // unknown and nothing is written.
-            int odczyt = AdresyParametrów.IndexOf(adres); // odczyt adresu zapytorium na chwilę
-            if (odczyt < 0) // zaznaczony parametr nie istnieje
+            int indeks = AdresyParametrów.IndexOf(adres); // odczyt adresu zapytorium na chwilę
+            if (indeks < 0) // zaznaczony parametr nie istnieje
             {
                 Stan = Napisy.BD600ParametrNieIstnieje1 + adres + Napisy.BD600ParametrNieIstnieje2;
                 return false;
             }
 
-            mnożnik = MnożnikiParametrów[odczyt];
+            mnożnik = MnożnikiParametrów[indeks];
             // A table multiplier of 16 is written unscaled, with multiplier 1.
             if (mnożnik == 16.0)
                 mnożnik = 1.0;
@@ -564,14 +564,14 @@ namespace BD600_Communicator_Full
 
             #region zapis mnożnika i zwrócenie wyniku funkcji 6
 
-            if (ZnakiParametrów[odczyt] == true)
+            if (ZnakiParametrów[indeks] == true)
             {
                 try
                 {
                     // A comma is swapped for the invariant decimal point, so "12,5" and "12.5"
                     // both parse. The product is rounded (2.3 × 100 is 229.99…). It throws
                     // OverflowException outside −32768..32767.
-                    tablicaS = checked((short)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
+                    wartośćS = checked((short)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
 
                 }
                 catch (Exception ex)
@@ -596,7 +596,7 @@ namespace BD600_Communicator_Full
                 }
                 // Only reached after parsing and range checks pass. Write the single register with
                 // Funkcja6S.
-                return Funkcja6S(AdresFalownika, adres, tablicaS);
+                return Funkcja6S(AdresFalownika, adres, wartośćS);
             }
             else
             {
@@ -604,7 +604,7 @@ namespace BD600_Communicator_Full
                 {
                     // Unsigned registers accept 0..65535 after scaling. A negative result
                     // overflows and gives the range message.
-                    tablicaU = checked((ushort)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
+                    wartośćU = checked((ushort)Math.Round((double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture)) * mnożnik));
                 }
                 catch (Exception ex)
                 {
@@ -625,7 +625,7 @@ namespace BD600_Communicator_Full
                         return false;
                     }
                 }
-                return Funkcja6U(AdresFalownika, adres, tablicaU);
+                return Funkcja6U(AdresFalownika, adres, wartośćU);
             }
             #endregion
         }
@@ -641,33 +641,33 @@ namespace BD600_Communicator_Full
             string adresHEX,
             string wartośćParametru)
         {
-            ushort tablicaU = 0;
-            short tablicaS = 0;
+            ushort wartośćU = 0;
+            short wartośćS = 0;
 
             #region odczyt adresu z pliku
 
             // This lookup takes the exact hex address from the list, with no group formatting and
             // no resolution adjustment.
-            int odczyt = AdresyParametrów.IndexOf(adresHEX); // odczyt adresu zapytorium na chwilę
-            if (odczyt < 0) // zaznaczony parametr nie istnieje
+            int indeks = AdresyParametrów.IndexOf(adresHEX); // odczyt adresu zapytorium na chwilę
+            if (indeks < 0) // zaznaczony parametr nie istnieje
             {
                 Stan = Napisy.BD600BrakRejestru + adresHEX + ".";
                 return false;
             }
             // Here a multiplier of 16 is used as it is, unlike in BD600ZapisParametru.
-            double mnożnik = MnożnikiParametrów[odczyt];
+            double mnożnik = MnożnikiParametrów[indeks];
             #endregion
 
             #region zapis mnożnika i zwrócenie wyniku funkcji 6
 
-            if (ZnakiParametrów[odczyt] == true)
+            if (ZnakiParametrów[indeks] == true)
             {
                 try
                 {
                     // Convert.ToInt16 rounds to the nearest whole number, with halves going to the
                     // even neighbour. For example, 12.345 × 100 = 1234.5 gives 1234. A cast would
                     // truncate instead.
-                    tablicaS = System.Convert.ToInt16(mnożnik * System.Double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture));
+                    wartośćS = System.Convert.ToInt16(mnożnik * System.Double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture));
 
                 }
                 catch (Exception ex)
@@ -685,11 +685,11 @@ namespace BD600_Communicator_Full
                     else if (ex is OverflowException)
                     {
                         // The range message divides the type limits by the parameter's multiplier.
-                        Stan = Napisy.PrzekroczonyZakresParametru + (Int16.MinValue / MnożnikiParametrów[odczyt]).ToString() + "-" + (Int16.MaxValue / MnożnikiParametrów[odczyt]).ToString() + ".";
+                        Stan = Napisy.PrzekroczonyZakresParametru + (Int16.MinValue / MnożnikiParametrów[indeks]).ToString() + "-" + (Int16.MaxValue / MnożnikiParametrów[indeks]).ToString() + ".";
                         return false;
                     }
                 }
-                return Funkcja6S(adres, adresHEX, tablicaS);
+                return Funkcja6S(adres, adresHEX, wartośćS);
             }
             else
             {
@@ -697,7 +697,7 @@ namespace BD600_Communicator_Full
                 {
                     // Convert.ToUInt16 also rounds, and throws OverflowException for negative
                     // results or results above 65535.
-                    tablicaU = System.Convert.ToUInt16(mnożnik * System.Double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture));
+                    wartośćU = System.Convert.ToUInt16(mnożnik * System.Double.Parse(wartośćParametru.Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture));
                 }
                 catch (Exception ex)
                 {
@@ -713,11 +713,11 @@ namespace BD600_Communicator_Full
                     }
                     else if (ex is OverflowException)
                     {
-                        Stan = Napisy.PrzekroczonyZakresParametru + (UInt16.MinValue / MnożnikiParametrów[odczyt]).ToString() + "-" + (UInt16.MaxValue / MnożnikiParametrów[odczyt]).ToString() + ".";
+                        Stan = Napisy.PrzekroczonyZakresParametru + (UInt16.MinValue / MnożnikiParametrów[indeks]).ToString() + "-" + (UInt16.MaxValue / MnożnikiParametrów[indeks]).ToString() + ".";
                         return false;
                     }
                 }
-                return Funkcja6U(adres, adresHEX, tablicaU);
+                return Funkcja6U(adres, adresHEX, wartośćU);
             }
             #endregion
         }
