@@ -138,13 +138,13 @@ namespace BD600_Communicator_Full
             switch (IndeksStrony)
             {
                 case 4:
-                    ((panelGłówny.Controls[4] as WybórPortu)).KasowanieWyboru();
+                    (panelGłówny.Controls[4] as WybórPortu).KasowanieWyboru();
                     break;
                 case 3:
-                    ((panelGłówny.Controls[3] as WybórKonfiguracji)).KasowanieWyboru();
+                    (panelGłówny.Controls[3] as WybórKonfiguracji).KasowanieWyboru();
                     break;
                 case 2:
-                    ((panelGłówny.Controls[2] as ZdefiniowanieFalownika)).KasowanieWyboru();
+                    (panelGłówny.Controls[2] as ZdefiniowanieFalownika).KasowanieWyboru();
                     break;
                 case 0:
                     przyciskCofnij.Enabled = false;

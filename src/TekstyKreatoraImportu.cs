@@ -232,7 +232,7 @@ namespace BD600_Communicator_Full
         /// The Polish value of this error title ends in a newline, so the detailed message can be
         /// appended directly after it.
         /// </summary>
-        public string TreścBłędu { get; }
+        public string TreśćBłędu { get; }
         public string TreśćMsgBoxa { get; }
 
         public TekstyEkranuKonfiguracjiImportu(string język)
@@ -246,7 +246,7 @@ namespace BD600_Communicator_Full
                 PustyPlik = "Plik nie zawiera wyeksportowanych parametrów!";
                 ZgodnyPlik = "Plik zgodny z modelem falownika.";
                 NiezgodnyPlik = "Plik niezgodny z modelem falownika!";
-                TreścBłędu = "Błąd pliku nastaw!\n";
+                TreśćBłędu = "Błąd pliku nastaw!\n";
                 // The \n inside this message splits it over two lines in the message box.
                 TreśćMsgBoxa = "Wybrana konfiguracja falownika korzysta z trybu sterowania wektorowego.\nPo zaimportowaniu konfiguracji należy wykonać procedurę autodostrajania parametrów silnika (autotuning).";
             }
@@ -259,7 +259,7 @@ namespace BD600_Communicator_Full
                 PustyPlik = "Selected file does not contain exported parameter values!";
                 ZgodnyPlik = "Selected file is compatible with the specified inverter.";
                 NiezgodnyPlik = "Selected file is not compatible with the specified inverter!";
-                TreścBłędu = "Parameter file error!\n";
+                TreśćBłędu = "Parameter file error!\n";
                 TreśćMsgBoxa = "Selected inverter configuration utilizes vector control.\nMotor parameter autotuning must be performed after the configuration is imported successfully.";
             }
         }

@@ -198,7 +198,7 @@ namespace BD600_Communicator_Full.Testy
                     using (OknoImportu okno = Kreator())
                     {
                         WybórMocy(okno, "0.75");
-                        Assert.Equal(Teksty.EkranKonfiguracji.TreścBłędu + new Napisy("PL").Stany.EksportZmieniony, WybórPliku(okno, plik));
+                        Assert.Equal(Teksty.EkranKonfiguracji.TreśćBłędu + new Napisy("PL").Stany.EksportZmieniony, WybórPliku(okno, plik));
                         Assert.False(DalejWłączone(okno));
                     }
                 });

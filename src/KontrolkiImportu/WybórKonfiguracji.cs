@@ -83,7 +83,7 @@ namespace BD600_Communicator_Full.KontrolkiImportu
                         MessageBox.Show(Napisy.TreśćMsgBoxa, Napisy.Tytuł, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     break;
                 default:
-                    stanPliku.Text = Napisy.TreścBłędu + falownik.Stan;
+                    stanPliku.Text = Napisy.TreśćBłędu + falownik.Stan;
                     break;
             }
         }
